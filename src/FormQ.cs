@@ -1,0 +1,23 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Shuffler
+{
+	public partial class FormQ : Form
+	{
+		public FormQ()
+		{
+			InitializeComponent();
+
+			HelpLabel.Text = typeof(FormQ).Assembly.GetName().Name + " " + typeof(FormQ).Assembly.GetName().Version + "\r\n\r\n" + HelpLabel.Text;
+		}
+
+		private void FormQ_Load(object sender, EventArgs e)
+		{
+			// Shown beside the main window.
+			Form form1 = Application.OpenForms["Form1"];
+			this.Location = new Point(form1.Right, form1.Top);
+		}
+	}
+}
