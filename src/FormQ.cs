@@ -10,7 +10,8 @@ namespace Shuffler
 		{
 			InitializeComponent();
 
-			HelpLabel.Text = typeof(FormQ).Assembly.GetName().Name + " " + typeof(FormQ).Assembly.GetName().Version + "\r\n\r\n" + HelpLabel.Text;
+			System.Reflection.AssemblyName assembly = typeof(FormQ).Assembly.GetName();
+			HelpLabel.Text = assembly.Name + " " + assembly.Version + "\r\n\r\n" + HelpLabel.Text;
 		}
 
 		private void FormQ_Load(object sender, EventArgs e)
