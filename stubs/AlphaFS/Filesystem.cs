@@ -6,7 +6,6 @@ namespace Alphaleonis.Win32.Filesystem
 {
 	public enum MoveOptions
 	{
-		None = 0,
 		ReplaceExisting = 1
 	}
 
@@ -55,7 +54,7 @@ namespace Alphaleonis.Win32.Filesystem
 
 		public static void Move(string sourcePath, string destinationPath, MoveOptions moveOptions)
 		{
-			if ((moveOptions & MoveOptions.ReplaceExisting) != 0 && Exists(destinationPath))
+			if (moveOptions == MoveOptions.ReplaceExisting && Exists(destinationPath))
 			{
 				Delete(destinationPath, true);
 			}
