@@ -30,7 +30,7 @@ namespace Shuffler.Tests
 			form.Invoke(action);
 		}
 
-		static T Find<T>(Control parent, string name) where T : Control
+		public static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true)[0];
 		}

@@ -39,7 +39,7 @@ namespace Shuffler.Tests
 				Form = new Form1();
 				Form.Load += (sender, e) =>
 				{
-					Started = string.Join("|", Form.Controls.Find("StartButton", true)[0].Text, ((RadioButton)Form.Controls.Find("ActionGroupBoxRadioButton2", true)[0]).Checked, Clipboard.GetText());
+					Started = string.Join("|", Form1Tests.Find<Button>(Form, "StartButton").Text, Form1Tests.Find<RadioButton>(Form, "ActionGroupBoxRadioButton2").Checked, Clipboard.GetText());
 					loaded.Set();
 				};
 				Application.Run(Form);
