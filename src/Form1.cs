@@ -25,7 +25,7 @@ namespace Shuffler
 		public SoundPlayer soundplayerShuffleSound;
 
 		public static string __Language_;
-		static string __LanguageAllText_;
+		static string __LanguageAllText_ = "";
 		static bool _Starting_ = true,
 			_LastLineIsEmpty_ = false,
 			_HotKeyEnableCheckBoxChecked_,

@@ -16,9 +16,12 @@ namespace Shuffler
 			InitializeComponent();
 
 			__List1_.Clear();
-			foreach (string file in Directory.GetFiles("Language", "*.utf8", System.IO.SearchOption.TopDirectoryOnly))
+			if (Directory.Exists("Language"))
 			{
-				__List1_.Add(Path.GetFileNameWithoutExtension(file));
+				foreach (string file in Directory.GetFiles("Language", "*.utf8", System.IO.SearchOption.TopDirectoryOnly))
+				{
+					__List1_.Add(Path.GetFileNameWithoutExtension(file));
+				}
 			}
 			LanguageComboBox.Items.AddRange(__List1_.ToArray());
 			LanguageComboBox.SelectedIndex = __List1_.IndexOf(Form1.__Language_);

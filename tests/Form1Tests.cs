@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Media;
@@ -58,6 +59,33 @@ namespace Shuffler.Tests
 			// Japanese labels, Swap, and the clipboard swapped, its empty line removed and its
 			// trailing newline kept.
 			Assert.Equal("開始|True|2\r\n1\r\n3\r\n", fixture.Started);
+
+			// A copy of the program with no Language folder still starts and shuffles.
+			string built = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+			string folder = Path.Combine(Path.GetTempPath(), "ShufflerNoLanguage");
+			Directory.CreateDirectory(Path.Combine(folder, "Sound"));
+			foreach (string file in Directory.GetFiles(built))
+			{
+				File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
+			}
+			File.Copy(Path.Combine(built, "Sound", "Shuffle.wav"), Path.Combine(folder, "Sound", "Shuffle.wav"), true);
+			File.WriteAllText(Path.Combine(folder, "ini.utf8"), ShufflerFixture.Ini);
+			On(() => Clipboard.SetText("a\r\nb"));
+			string text = "";
+			using (Process start = Process.Start(new ProcessStartInfo(Path.Combine(folder, "Shuffler.exe")) { UseShellExecute = false }))
+			{
+				for (int i = 0; i < 300 && text != "b\r\na" && !start.HasExited; i++)
+				{
+					Thread.Sleep(100);
+					text = On(() => Clipboard.GetText());
+				}
+				if (!start.HasExited)
+				{
+					start.Kill();
+				}
+			}
+			Directory.Delete(folder, true);
+			Assert.Equal("b\r\na", text);
 		}
 
 		[Fact]
@@ -176,6 +204,18 @@ namespace Shuffler.Tests
 		[Fact]
 		public void SettingsApplyTheLanguageAndHotkeyOnOkAndNothingOnCancel()
 		{
+			// Without a Language folder the settings still open, with no language to choose.
+			string language = Path.Combine(ShufflerFixture.Folder, "Language");
+			Directory.Move(language, language + "Hidden");
+			try
+			{
+				Settings(dialog => Assert.Empty(Form91.__List1_), "CancelButton1");
+			}
+			finally
+			{
+				Directory.Move(language + "Hidden", language);
+			}
+
 			Settings(dialog =>
 			{
 				// The hotkey as the start read it from ini.utf8.

@@ -18,6 +18,7 @@ namespace Shuffler.Tests
 		// Form1_Load switches to Application.StartupPath, which under dotnet test is the test
 		// host's folder, and reads its files there: they are put there for the run.
 		public static readonly string Folder = Application.StartupPath;
+		public const string Ini = "Empty\tTrue\r\nDuplicate\tFalse\r\nOnTop\tFalse\r\nShown\tTrue\r\nSound\tFalse\r\nShuffleSound\tSound/Shuffle.wav\r\nLanguage\tJapanese\r\nActionGroupBox\t2\r\nHotKey\tTrue\tC\tF2";
 
 		public ShufflerFixture()
 		{
@@ -29,8 +30,7 @@ namespace Shuffler.Tests
 				File.Copy(file, Path.Combine(Folder, "Languages", Path.GetFileName(file)), true);
 			}
 			File.Copy("Sound/Shuffle.wav", Path.Combine(Folder, "Sound", "Shuffle.wav"), true);
-			File.WriteAllText(Path.Combine(Folder, "ini.utf8"),
-				"Empty\tTrue\r\nDuplicate\tFalse\r\nOnTop\tFalse\r\nShown\tTrue\r\nSound\tFalse\r\nShuffleSound\tSound/Shuffle.wav\r\nLanguage\tJapanese\r\nActionGroupBox\t2\r\nHotKey\tTrue\tC\tF2");
+			File.WriteAllText(Path.Combine(Folder, "ini.utf8"), Ini);
 
 			var loaded = new ManualResetEventSlim();
 			thread = new Thread(() =>
