@@ -256,8 +256,8 @@ namespace Shuffler
 					__StList2_.Add("");
 				}
 				// This keeps the data on the clipboard after the program exits. It retries up to
-				// 2147483647 times with 500 ms between tries when the clipboard is busy.
-				Clipboard.SetDataObject(string.Join("\r\n", __StList2_), true, 2147483647, 500);
+				// int.MaxValue times with 500 ms between tries when the clipboard is busy.
+				Clipboard.SetDataObject(string.Join("\r\n", __StList2_), true, int.MaxValue, 500);
 
 				if (SoundCheckBox.Checked)
 				{
