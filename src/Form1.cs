@@ -40,8 +40,7 @@ namespace Shuffler
 			_2_,
 			_3_;
 
-		static string _st1_,
-			_st2_;
+		static string _st1_;
 
 		private const int WM_HOTKEY = 0x0312;
 		private const int HOTKEY_ID_01 = 1;
